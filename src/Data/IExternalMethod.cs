@@ -1,0 +1,8 @@
+namespace CaldeLia.Scripting.Data {
+
+    /// <summary>
+    /// method imported from outside the script
+    /// </summary>
+    public interface IExternalMethod {
+    }
+}

@@ -1,0 +1,8 @@
+namespace CaldeLia.Scripting.Tokens {
+
+    /// <summary>
+    /// token of a script
+    /// </summary>
+    public interface IScriptToken {
+    }
+}
